@@ -1,0 +1,9 @@
+using System;
+
+namespace MIBERA.Workflow.Activities
+{
+    public enum ParameterType
+    {
+        Value
+    }
+}

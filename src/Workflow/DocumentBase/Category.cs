@@ -1,0 +1,9 @@
+using System;
+
+namespace MIBERA.Workflow.DocumentBase
+{
+    public enum Category
+    {
+        لا_شيء
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for .NET Framework's Windows Workflow Foundation 3 (System.Workflow), which runs only on Windows.
+using System;
+
+namespace System.Workflow.ComponentModel.Compiler
+{
+    public enum ValidationOption
+    {
+        None,
+        Optional,
+        Required
+    }
+}

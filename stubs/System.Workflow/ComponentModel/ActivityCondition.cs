@@ -1,0 +1,10 @@
+// Stand-in for .NET Framework's Windows Workflow Foundation 3 (System.Workflow), which runs only on Windows.
+using System;
+
+namespace System.Workflow.ComponentModel
+{
+    public abstract class ActivityCondition
+    {
+        public abstract bool Evaluate(Activity activity, IServiceProvider provider);
+    }
+}
