@@ -44,15 +44,20 @@ namespace MIBERA.Workflow.Tests
         }
 
         [Fact]
-        public void JaneRoesRejectReturnsTheDocumentToTheInitiatorAndTheRouteGoesOn()
+        public void RejectingAtJaneRoesOrTheManagersStepTerminates()
         {
-            DocumentService route = new DocumentService(Initiator, SectionHead, "ctrlDDLRequsetorNameValue=DBROWN");
+            DocumentService janeRoe = new DocumentService(Initiator, SectionHead, "ctrlDDLRequsetorNameValue=DBROWN");
+            DocumentService manager = new DocumentService(Initiator, SectionHead, "ctrlDDLRequsetorNameValue=DBROWN", "ctrlRequisitionTypeListValue=Direct");
 
-            route.Approve(1);
-            route.Reject();
+            janeRoe.Approve(1);
+            janeRoe.Reject();
+            manager.Approve(2);
+            manager.Reject();
 
-            Assert.Equal(new[] { "AMILLER", "JROE", "BSMITH", "BSMITH", "DBROWN" }, route.Assignees);
-            Assert.Null(route.Ending);
+            Assert.Equal(new[] { "AMILLER", "JROE", "BSMITH" }, janeRoe.Assignees);
+            Assert.Equal("terminated", janeRoe.Ending);
+            Assert.Equal(new[] { "AMILLER", "BSMITH", "DBROWN", "EDAVIS" }, manager.Assignees);
+            Assert.Equal("terminated", manager.Ending);
         }
 
         [Fact]

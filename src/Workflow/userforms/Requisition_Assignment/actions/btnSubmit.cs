@@ -59,6 +59,7 @@ namespace MIBERA
             this.initiatorActivity2 = new MIBERA.Workflow.Activities.InitiatorActivity();
             this.rejectDocumentActivity2 = new MIBERA.Workflow.Activities.RejectDocumentActivity();
             this.approveDocumentActivity2 = new MIBERA.Workflow.Activities.ApproveDocumentActivity();
+            this.terminateActivity6 = new System.Workflow.ComponentModel.TerminateActivity();
             this.initiatorActivity7 = new MIBERA.Workflow.Activities.InitiatorActivity();
             this.rejectDocumentActivity7 = new MIBERA.Workflow.Activities.RejectDocumentActivity();
             this.approveDocumentActivity7 = new MIBERA.Workflow.Activities.ApproveDocumentActivity();
@@ -77,6 +78,7 @@ namespace MIBERA
             this.terminateActivity3 = new System.Workflow.ComponentModel.TerminateActivity();
             this.rejectDocumentActivity4 = new MIBERA.Workflow.Activities.RejectDocumentActivity();
             this.approveDocumentActivity4 = new MIBERA.Workflow.Activities.ApproveDocumentActivity();
+            this.terminateActivity8 = new System.Workflow.ComponentModel.TerminateActivity();
             this.rejectDocumentActivity8 = new MIBERA.Workflow.Activities.RejectDocumentActivity();
             this.approveDocumentActivity8 = new MIBERA.Workflow.Activities.ApproveDocumentActivity();
             this.terminateActivity7 = new System.Workflow.ComponentModel.TerminateActivity();
@@ -171,6 +173,10 @@ namespace MIBERA
             this.approveDocumentActivity2.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.approveDocumentActivity2.Name = "approveDocumentActivity2";
             // 
+            // terminateActivity6
+            // 
+            this.terminateActivity6.Name = "terminateActivity6";
+            // 
             // initiatorActivity7
             // 
             this.initiatorActivity7.Name = "initiatorActivity7";
@@ -219,6 +225,7 @@ namespace MIBERA
             // 
             this.eventDrivenActivity14.Activities.Add(this.rejectDocumentActivity7);
             this.eventDrivenActivity14.Activities.Add(this.initiatorActivity7);
+            this.eventDrivenActivity14.Activities.Add(this.terminateActivity6);
             this.eventDrivenActivity14.Name = "eventDrivenActivity14";
             // 
             // eventDrivenActivity13
@@ -282,6 +289,10 @@ namespace MIBERA
             this.approveDocumentActivity4.EventName = "RaiseApproveDocumentWorkflowEvent";
             this.approveDocumentActivity4.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.approveDocumentActivity4.Name = "approveDocumentActivity4";
+            // 
+            // terminateActivity8
+            // 
+            this.terminateActivity8.Name = "terminateActivity8";
             // 
             // rejectDocumentActivity8
             // 
@@ -411,6 +422,7 @@ namespace MIBERA
             // eventDrivenActivity16
             // 
             this.eventDrivenActivity16.Activities.Add(this.rejectDocumentActivity8);
+            this.eventDrivenActivity16.Activities.Add(this.terminateActivity8);
             this.eventDrivenActivity16.Name = "eventDrivenActivity16";
             // 
             // eventDrivenActivity15
@@ -756,6 +768,10 @@ namespace MIBERA
                 base.SetValue(MyWorkflow.DocumentProperty, value);
             }
         }
+
+        private TerminateActivity terminateActivity6;
+
+        private TerminateActivity terminateActivity8;
 
         private TerminateActivity terminateActivity7;
 
